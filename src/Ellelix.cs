@@ -60,17 +60,11 @@ namespace Interop.Lmx
         /// </summary>
         public virtual extern event _ILMXProxyServerEvents_OnBufferedDataChangeEventHandler OnBufferedDataChange;
 
-        public virtual extern event _ILMXProxyServerEvents_OnBufferedWriteCompleteEventHandler OnBufferedWriteComplete;
-
         public virtual extern event _ILMXProxyServerEvents_OnDataChangeEventHandler OnDataChange;
 
-        /// <summary>
-        /// Comes from the second event interface, the only one of these events not declared in
-        /// _ILMXProxyServerEvents.
-        /// </summary>
-        public virtual extern event _ILMXProxyServerEvents2_OnAuthenticateEventHandler OnAuthenticate;
-
         public virtual extern event _ILMXProxyServerEvents_OnWriteCompleteEventHandler OnWriteComplete;
+
+        public virtual extern event _ILMXProxyServerEvents_OperationCompleteEventHandler OperationComplete;
     }
 
     /// <summary>

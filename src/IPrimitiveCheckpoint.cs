@@ -26,8 +26,7 @@ namespace Interop.Lmx
         Lmx.IEnumAttributeCheckpoint AttributeCheckpoints { [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [DispId(5)]
-        [IndexerName("AssociatedData")]
-        IntPtr this[out int BlobSize] { get; }
+        IntPtr get_AssociatedData([Out] out int BlobSize);
 
         /// <summary>
         /// Blob is passed by ref to its first byte, so the caller must pin or own a buffer of at

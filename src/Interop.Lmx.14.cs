@@ -121,6 +121,8 @@ namespace Interop.Lmx {
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern int GetMaintenanceBuildComponentVersion();
+
+        public virtual extern event IInfoNotify_Fire_OnInfoNotifyEventHandler Fire_OnInfoNotify;
     }
 }
 #pragma warning restore CS1591

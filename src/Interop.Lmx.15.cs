@@ -291,6 +291,25 @@ namespace Interop.Lmx {
                         [System.Runtime.InteropServices.In()] int phItemHandle, 
                         [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD)] ref MXSTATUS_PROXY[] pVars);
     
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ILMXProxyServerEvents_OnDataChangeEventHandler(
+                        [System.Runtime.InteropServices.In()] int hLMXServerHandle, 
+                        [System.Runtime.InteropServices.In()] int phItemHandle, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pvItemValue, 
+                        [System.Runtime.InteropServices.In()] int pwItemQuality, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pftItemTimeStamp, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD)] ref MXSTATUS_PROXY[] pVars);
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public delegate void _ILMXProxyServerEvents_OnBufferedDataChangeEventHandler(
+                        [System.Runtime.InteropServices.In()] int hLMXServerHandle, 
+                        [System.Runtime.InteropServices.In()] int phItemHandle, 
+                        [System.Runtime.InteropServices.In()] MxDataType dtDataType, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pvItemValue, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pwItemQuality, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object pftItemTimeStamp, 
+                        [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_RECORD)] ref MXSTATUS_PROXY[] pVars);
+    
     /// <summary>
     /// Pack=8 puts 7 padding bytes after the one-byte Active field, so Item starts on an 8-byte
     /// boundary on 64-bit processes.
@@ -544,6 +563,13 @@ namespace Interop.Lmx {
         MxMessageExchangeClient = 1,
     }
     
+    public enum MxOperationContext {
+        
+        MxMessageExchange = 0,
+        
+        MxMessageExchangeClient = 1,
+    }
+    
     /// <summary>
     /// This duplicates eLoadCheckpointResult value for value. A change to one must be made to the
     /// other.
@@ -584,6 +610,25 @@ namespace Interop.Lmx {
     /// upper bound rather than a real state.
     /// </summary>
     public enum __MIDL___MIDL_itf_Lmx_0001_0171_0001 {
+        
+        ENGINE_STATE_UNDEFINED = 0,
+        
+        ENGINE_STATE_DEPLOYING = 1,
+        
+        ENGINE_STATE_OFFSCAN = 2,
+        
+        ENGINE_STATE_ONSCAN = 3,
+        
+        ENGINE_STATE_CHK_RESTORE_BACKUP = 4,
+        
+        ENGINE_STATE_CHK_RESTORE_CONFIG = 5,
+        
+        ENGINE_STATE_CHK_RESTORE_FAILED = 6,
+        
+        ENGINE_STATE_UBOUND = 7,
+    }
+    
+    public enum ObjectStateEnum {
         
         ENGINE_STATE_UNDEFINED = 0,
         

@@ -9,7 +9,7 @@ namespace Interop.Lmx
     [StructLayout(LayoutKind.Sequential, Pack=4)]
     // Generated from typelib: Interop.Lmx.dll
     // Struct: Lmx.USER_ID
-    public struct USER_ID
+    public struct VBGUID
     {
         public int Data1;
         public short Data2;

@@ -6,7 +6,7 @@ namespace Interop.Lmx
     
     
     [System.Runtime.InteropServices.GuidAttribute("21C12A06-B2D2-4614-B4C7-C6F9DB1F3D6D")]
-    public enum IStatusCategory
+    public enum MxStatusCategory
     {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace Interop.Lmx
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("4A4BC20F-0955-4C55-967E-83F18D857ED3")]
     [System.Runtime.InteropServices.StructLayoutAttribute(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=2)]
-    public struct IStatus
+    public struct MxStatus
     {
         
         /// <summary>
@@ -19,9 +19,9 @@ namespace Interop.Lmx
         /// </summary>
         public short success;
         
-        public Interop.Lmx.IStatusCategory category;
+        public Interop.Lmx.MxStatusCategory category;
         
-        public Interop.Lmx.IStatusSource detectedBy;
+        public Interop.Lmx.MxStatusSource detectedBy;
         
         public short detail;
     }

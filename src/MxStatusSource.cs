@@ -6,7 +6,7 @@ namespace Interop.Lmx
     
     
     [System.Runtime.InteropServices.GuidAttribute("D2FAC471-1A4C-4181-9400-85116EB954DD")]
-    public enum IStatusSource
+    public enum MxStatusSource
     {
         
         /// <summary>

@@ -1,0 +1,108 @@
+namespace Interop.Lmx {
+    
+    /// <summary>
+    /// FMC message types; the named twin of __MIDL___MIDL_itf_Lmx_0001_0212_0001, value for value.
+    /// </summary>
+    public enum ActionTypes {
+        
+        OPENCONNECTION = 0,
+        
+        FMCACCEPTEDCONN = 1,
+        
+        SECURE_OPEN_CONNECTION = 256,
+        
+        NewConnectionReq = 257,
+        
+        CheckpointData = 258,
+        
+        FMTYPE_PLATFORM_INFO_REQ = 4096,
+        
+        FMTYPE_PLATFORM_INFO_RESP = 4097,
+        
+        FMTYPE_SUBSCRIBE_HEARTBEAT_REQ = 4098,
+        
+        FMTYPE_SUBSCRIBE_HEARTBEAT_RESP = 4099,
+        
+        FMTYPE_PLATFORM_HEARTBEAT = 4112,
+        
+        FMTYPE_GET_PARTNER_ENGINE_INFO_REQ = 4352,
+        
+        FMTYPE_GET_PARTNER_ENGINE_INFO_RESP = 4353,
+        
+        FMTYPE_SET_HEARTBEAT_REQ = 4354,
+        
+        FMTYPE_SET_HEARTBEAT_RESP = 4355,
+        
+        FMTYPE_SET_PARTNER_HEARTBEAT_REQ = 4356,
+        
+        FMTYPE_SET_PARTNER_HEARTBEAT_RESP = 4357,
+        
+        FMTYPE_SET_PARTNER_INDIRECT_DETECT_TIMEOUT_REQ = 4358,
+        
+        FMTYPE_SET_PARTNER_INDIRECT_DETECT_TIMEOUT_RESP = 4359,
+        
+        FMTYPE_SUBSCRIBE_STATUS_RESQ = 4360,
+        
+        FMTYPE_SUBSCRIBE_STATUS_RESP = 4361,
+        
+        FMTYPE_UNSUBSCRIBE_STATUS_RESQ = 4362,
+        
+        FMTYPE_UNSUBSCRIBE_STATUS_RESP = 4363,
+        
+        FMTYPE_REFRESH_STATUS_RESQ = 4364,
+        
+        FMTYPE_REFRESH_STATUS_RESP = 4365,
+        
+        FMTYPE_REDUNDANCY_STATUS_REQ = 4366,
+        
+        FMTYPE_REDUNDANCY_STATUS_RESP = 4367,
+        
+        FMTYPE_PLATFORM_STATUS_REQ = 4368,
+        
+        FMTYPE_PLATFORM_STATUS_RESP = 4369,
+        
+        FMTYPE_REDUNDANCY_ENGINE_INFO_REQ = 4370,
+        
+        FMTYPE_REDUNDANCY_ENGINE_INFO_RESP = 4371,
+        
+        FMTYPE_ENGINE_FAILOVER_OPERATION_REQ = 4372,
+        
+        FMTYPE_ENGINE_FAILOVER_OPERATION_RESP = 4373,
+        
+        FMTYPE_ENGINE_SWITCHING_TO_ACTIVE_NOTIFICATION_REQ = 4374,
+        
+        FMTYPE_ENGINE_FAILOVER_DATA = 4416,
+        
+        FMTYPE_ENGINE_FAILOVER_DATA_ACK = 4417,
+        
+        FMTYPE_ENGINE_SUBSCRIBER_LIST = 4418,
+        
+        FMTYPE_ENGINE_SUBSCRIBER_LIST_ACK = 4419,
+        
+        FMTYPE_ENGINE_FAILOVER_STATUS = 4480,
+        
+        FMTYPE_ENGINE_FAILOVER_STATUS_ACK = 4481,
+        
+        FMTYPE_ENGINE_PROCESS_STATUS = 4482,
+        
+        FMTYPE_ENGINE_PROCESS_STATUS_ACK = 4483,
+        
+        FMTYPE_PLATFORM_STATUS = 4484,
+        
+        NMXMTYPE_ENGINE_DATA = 4608,
+        
+        NMXMTYPE_SET_HEARTBEAT_RATE = 4609,
+        
+        NMXMTYPE_PLATFORM_HEARTBEAT = 4610,
+        
+        NMXMTYPE_GET_HEARTBEAT_RATE = 4611,
+        
+        NMXMTYPE_HEARTBEAT_DISCONNECT_REQ = 4612,
+        
+        NMXMTYPE_CONNECT_INFO = 4613,
+        
+        NMXMTYPE_CONNECT_INFO_REQ = 4614,
+        
+        NMXMTYPE_VERSION_ERROR = 4615,
+    }
+}

@@ -1,0 +1,14 @@
+namespace Interop.Lmx
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Named by the files, which give none of its members.
+    /// </summary>
+    [ComImport]
+    [Guid("EEF802E2-803A-4052-A496-E97B650BB665")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IPrimitiveRuntimeSite
+    {
+    }
+}

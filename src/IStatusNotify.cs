@@ -1,0 +1,14 @@
+namespace Interop.Lmx
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Named by the files, which give none of its members.
+    /// </summary>
+    [ComImport]
+    [Guid("1014AD66-0713-47C4-9324-8D35779FB783")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IStatusNotify
+    {
+    }
+}

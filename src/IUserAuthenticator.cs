@@ -1,0 +1,14 @@
+namespace Interop.Lmx
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Named by the files, which give none of its members.
+    /// </summary>
+    [ComImport]
+    [Guid("B31DDEC8-74E7-458D-B171-C7267F0C7787")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IUserAuthenticator
+    {
+    }
+}

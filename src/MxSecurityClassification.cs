@@ -1,0 +1,9 @@
+namespace Interop.Lmx
+{
+    /// <summary>
+    /// Named by the files, which give none of its values.
+    /// </summary>
+    public enum MxSecurityClassification
+    {
+    }
+}

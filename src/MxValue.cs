@@ -1,0 +1,14 @@
+namespace Interop.Lmx
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Named by the files, which give none of its members.
+    /// </summary>
+    [ComImport]
+    [Guid("F1D15327-4499-46D2-B0CA-5442036604E2")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface MxValue
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace Interop.Lmx
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The event of the source interface _ILMXProxyServerEvents2.
+    /// </summary>
+    [ComVisible(false)]
+    public interface _ILMXProxyServerEvents2_Event
+    {
+        event _ILMXProxyServerEvents_OnBufferedDataChangeEventHandler OnBufferedDataChange;
+    }
+}
