@@ -5,6 +5,7 @@ namespace Interop.Lmx
     /// <summary>
     /// The event of the source interface IInfoNotify.
     /// </summary>
+    [ComEventInterface(typeof(IInfoNotify), typeof(IInfoNotify_EventProvider))]
     [ComVisible(false)]
     public interface IInfoNotify_Event
     {

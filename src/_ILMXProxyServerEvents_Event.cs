@@ -5,6 +5,7 @@ namespace Interop.Lmx
     /// <summary>
     /// The events of the source interface _ILMXProxyServerEvents.
     /// </summary>
+    [ComEventInterface(typeof(_ILMXProxyServerEvents), typeof(_ILMXProxyServerEvents_EventProvider))]
     [ComVisible(false)]
     public interface _ILMXProxyServerEvents_Event
     {
