@@ -8,7 +8,7 @@ namespace Interop.Lmx
     [GuidAttribute("C78927D7-204A-4E76-B643-DC9D1276B02E")]
     [StructLayout(LayoutKind.Sequential, Pack=4)]
     // Generated from typelib: Interop.Lmx.dll
-    // Struct: Lmx.USER_ID
+    // Struct: Lmx.VBGUID
     public struct VBGUID
     {
         public int Data1;
