@@ -64,11 +64,12 @@ namespace Interop.Lmx.Stubs
             this.values[written.Definition] = pItemValue;
             var status = new[] { Success() };
             this.OnWriteComplete?.Invoke(hLMXServerHandle, hItem, ref status);
-            foreach (var (client, item) in this.clients
-                .SelectMany(c => c.Value.Where(i => i.Value.Advised && i.Value.Definition == written.Definition).Select(i => (c.Key, i.Key)))
-                .ToList())
+            foreach (var client in this.clients)
             {
-                this.RaiseDataChange(client, item);
+                foreach (var item in client.Value.Where(i => i.Value.Advised && i.Value.Definition == written.Definition))
+                {
+                    this.RaiseDataChange(client.Key, item.Key);
+                }
             }
         }
 
