@@ -105,5 +105,5 @@ public interface IAutomationObject3 : IAutomationObject2
     /// different value or type in the same argument.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void Invoke([In] int lMode, [In, MarshalAs(UnmanagedType.Struct)] ref object vPara);
+    void Invoke([In] int lMode, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vPara);
 }

@@ -297,7 +297,7 @@ IStream stream);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Invoke([In] 
 int lMode, 
-                [In][MarshalAs(UnmanagedType.Struct)] 
+                [In][Out][MarshalAs(UnmanagedType.Struct)] 
 ref object vPara);
     
     /// <summary>

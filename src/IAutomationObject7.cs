@@ -161,7 +161,7 @@ namespace Interop.Lmx
         /// depends on lMode.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void Invoke([In] int lMode, [In, MarshalAs(UnmanagedType.Struct)] ref object vPara);
+        void Invoke([In] int lMode, [In, Out, MarshalAs(UnmanagedType.Struct)] ref object vPara);
 
         /// <summary>
         /// Same as GetAttributeEx, but it also returns the value's timestamp as a FILETIME.

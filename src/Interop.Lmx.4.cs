@@ -253,7 +253,7 @@ namespace Interop.Lmx {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Invoke(
                     [System.Runtime.InteropServices.In()] int lMode, 
-                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPara);
+                    [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Out()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPara);
         
         /// <summary>
         /// Adds the value's timestamp as a FILETIME, meaning 100-nanosecond ticks since 1601 UTC.

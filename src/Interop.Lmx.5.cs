@@ -160,7 +160,7 @@ namespace Interop.Lmx {
         /// callee writes back replaces the managed object after the call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void Invoke([System.Runtime.InteropServices.InAttribute()] int lMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPara);
+        void Invoke([System.Runtime.InteropServices.InAttribute()] int lMode, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] ref object vPara);
         
         /// <summary>
         /// _FILETIME counts 100-nanosecond intervals since 1601-01-01 UTC, split into two 32-bit

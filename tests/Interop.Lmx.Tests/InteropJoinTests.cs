@@ -90,5 +90,14 @@ namespace Interop.Lmx.Tests
 
             Assert.True(families > 20, $"only {families} interface families found");
         }
+
+        [Fact]
+        public void InvokeHandsTheVariantThatTheObjectWritesBackToItsCaller()
+        {
+            var invokes = ComInterfaces.SelectMany(SlotOrder).Where(m => m.Name == "Invoke").ToArray();
+
+            Assert.Equal(5, invokes.Length);
+            Assert.All(invokes, m => Assert.False(m.GetParameters()[1].IsIn && !m.GetParameters()[1].IsOut, $"{m.DeclaringType.Name}.Invoke takes vPara in only"));
+        }
     }
 }
