@@ -10,7 +10,7 @@ namespace Interop.Lmx
     /// ComImport, every member of this class gets its body from the runtime, which forwards each
     /// call to the COM object.
     /// </summary>
-    [Guid("22595C0E-28B9-11D3-87E0-00A0C982C01C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType((short) 2)]
+    [Guid("22595C0E-28B9-11D3-87E0-00A0C982C01C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BootstrapRegisterObjectClass : IBootstrapRegister3, BootstrapRegisterObject
     {
         /// <summary>
@@ -135,7 +135,7 @@ namespace Interop.Lmx
     /// Members such as GetAttributeCollection therefore hand back raw IntPtr values that the caller
     /// must interpret.
     /// </summary>
-    [ComConversionLoss, ComImport, TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), Guid("BE4A11B6-86C2-49C6-883E-ABA501A6BCC7")]
+    [ComConversionLoss, ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("BE4A11B6-86C2-49C6-883E-ABA501A6BCC7")]
     public class CoBaseRuntimeObjectClass : CoBaseRuntimeObject, IAutomationObject, IAttributeNameProvider, IAttributeNameProvider2, IDebugBRO
     {
         /// <summary>
@@ -247,7 +247,7 @@ namespace Interop.Lmx
     /// This Guid is the creatable class identifier for object storage. Changing it breaks
     /// activation.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("50DEBB44-A6A3-4FEF-A06A-635B51DE8716"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("50DEBB44-A6A3-4FEF-A06A-635B51DE8716"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CoObjectStgClass : CoObjectStg, IObjectStg
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
