@@ -199,12 +199,8 @@ namespace Interop.Lmx
         public virtual extern void GetRequiredHostFeature([Out] out Guid hostFeature);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void GetObjectCategory([Out] out int category);
-        /// <summary>
-        /// The odd parameter name comes from the interface definition and has no effect on the
-        /// call.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void HasChangesToCheckpoint([Out] out bool __MIDL__IAutomationObject0000);
+        public virtual extern void HasChangesToCheckpoint([Out] out bool hasChanges);
         /// <summary>
         /// pPrimitiveId is in/out, so the caller's value is sent and then replaced with the
         /// callee's value.

@@ -67,7 +67,7 @@ public interface IAutomationObject2 : IAutomationObject
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetObjectCategory(out int category);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void HasChangesToCheckpoint(out bool __MIDL__IAutomationObject0000);
+    void HasChangesToCheckpoint(out bool hasChanges);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void SystemSetAttributeEx([In] ref MxAttributeHandle pMxAttributeHandle, [In, MarshalAs(UnmanagedType.Interface)] MxValue pValue, [In, MarshalAs(UnmanagedType.Interface)] MxValue pDataOut, out MxStatus pStatus, int CallbackID);
     [MethodImpl(MethodImplOptions.InternalCall)]

@@ -71,7 +71,7 @@ public interface IAutomationObject3 : IAutomationObject2
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetObjectCategory(out int category);
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void HasChangesToCheckpoint(out bool __MIDL__IAutomationObject0000);
+    void HasChangesToCheckpoint(out bool hasChanges);
     /// <summary>
     /// The Ex variants sit after the original methods in slot order. Moving them ahead of
     /// HasChangesToCheckpoint would shift every later slot.

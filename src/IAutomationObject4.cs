@@ -174,7 +174,7 @@ namespace Interop.Lmx {
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void HasChangesToCheckpoint(
-                    out bool __MIDL__IAutomationObject0000);
+                    out bool hasChanges);
         
         /// <summary>
         /// CallbackID comes after the out parameter, matching the native order. Moving it to line

@@ -208,11 +208,8 @@ ref MxStatus pStatus);
     [MethodImpl(MethodImplOptions.InternalCall)]
     void GetObjectCategory(out int category);
     
-    /// <summary>
-    /// The generated parameter name is kept as it is, since COM binds by position and not by name.
-    /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
-    void HasChangesToCheckpoint(out bool __MIDL__IAutomationObject0000);
+    void HasChangesToCheckpoint(out bool hasChanges);
     
     /// <summary>
     /// The Ex variants add CallbackID so that a write can complete asynchronously and be correlated

@@ -117,7 +117,7 @@ namespace Interop.Lmx {
         void GetObjectCategory(out int category);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        void HasChangesToCheckpoint(out bool __MIDL__IAutomationObject0000);
+        void HasChangesToCheckpoint(out bool hasChanges);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void SystemSetAttributeEx([System.Runtime.InteropServices.InAttribute()] ref Interop.Lmx.MxAttributeHandle pMxAttributeHandle, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.Lmx.MxValue pValue, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Interop.Lmx.MxValue pDataOut, out Interop.Lmx.MxStatus pStatus, int CallbackID);

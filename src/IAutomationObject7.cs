@@ -119,7 +119,7 @@ namespace Interop.Lmx
         void GetObjectCategory(out int category);
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        void HasChangesToCheckpoint(out bool __MIDL__IAutomationObject0000);
+        void HasChangesToCheckpoint(out bool hasChanges);
 
         /// <summary>
         /// The Ex variants add a CallbackID, which LogUserOrSupervisorySetEvent takes again. This
