@@ -6,9 +6,8 @@ namespace Interop.Lmx
 
     /// <summary>
     /// The Guid is the class identifier COM uses to create the component, so changing it stops
-    /// `new` from finding the registered class. TypeLibType 2 is the can-create flag. With
-    /// ComImport, every member of this class gets its body from the runtime, which forwards each
-    /// call to the COM object.
+    /// `new` from finding the registered class. With ComImport, every member of this class gets
+    /// its body from the runtime, which forwards each call to the COM object.
     /// </summary>
     [Guid("22595C0E-28B9-11D3-87E0-00A0C982C01C"), ClassInterface(ClassInterfaceType.None), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BootstrapRegisterObjectClass : IBootstrapRegister3, BootstrapRegisterObject

@@ -3,7 +3,7 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Named by the files, which give none of its members.
+    /// Its members are not declared in this assembly.
     /// </summary>
     [ComImport]
     [Guid("CB967061-8A40-4972-9E7C-AC42BE34AFE3")]

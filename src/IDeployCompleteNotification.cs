@@ -3,7 +3,7 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Named by the files, which give none of its members.
+    /// Its members are not declared in this assembly.
     /// </summary>
     [ComImport]
     [Guid("C09344BA-446D-41C8-A73C-813886B52A72")]

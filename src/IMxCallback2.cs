@@ -3,7 +3,7 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Named by the files, which give none of its members.
+    /// Its members are not declared in this assembly.
     /// </summary>
     [ComImport]
     [Guid("8F64F496-A0FB-4D16-B89E-D40D4926A13F")]

@@ -3,7 +3,7 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Named by the files, which give none of its members.
+    /// Its members are not declared in this assembly.
     /// </summary>
     [ComImport]
     [Guid("EEF802E2-803A-4052-A496-E97B650BB665")]

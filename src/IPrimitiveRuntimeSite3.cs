@@ -757,8 +757,8 @@ namespace Interop.Lmx
         new void PutCustomStructArrayT([In] short id, [In] _FILETIME timeStamp);
 
         /// <summary>
-        /// Supported properties come back as a single int. The shown code does not define how its
-        /// bits are assigned.
+        /// Supported properties come back as a single int. Its bit meanings are defined on the
+        /// native side.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void GetAttributeSupportedProperties([In] short attrId, out int SupportedProperties);

@@ -3,7 +3,7 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Named by the files, which give none of its members.
+    /// Its members are not declared in this assembly.
     /// </summary>
     [ComImport]
     [Guid("9A4B9D39-D433-4FA7-8453-F3A6E48C8FCB")]

@@ -1,7 +1,7 @@
 namespace Interop.Lmx
 {
     /// <summary>
-    /// Named by the files, which give none of its fields.
+    /// Its fields are not declared in this assembly.
     /// </summary>
     public struct MxRedundantEngineHandle
     {

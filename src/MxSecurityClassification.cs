@@ -1,7 +1,7 @@
 namespace Interop.Lmx
 {
     /// <summary>
-    /// Named by the files, which give none of its values.
+    /// Its values are not declared in this assembly.
     /// </summary>
     public enum MxSecurityClassification
     {
