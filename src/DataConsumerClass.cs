@@ -57,7 +57,7 @@ public class DataConsumerClass : IDataConsumer1, DataConsumer
                                                [In] int bActive);
 
     /// <summary>
-    /// This overload takes the value by ref through a _IVariant and a separate timestamp, whereas
+    /// This method takes the value by ref through a _IVariant and a separate timestamp, whereas
     /// Write2 takes no timestamp and passes the value as a record SAFEARRAY.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]

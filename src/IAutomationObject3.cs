@@ -17,8 +17,8 @@ using System.Runtime.CompilerServices;
 public interface IAutomationObject3 : IAutomationObject2
 {
     /// <summary>
-    /// Initialize is redeclared only to hold vtable slot zero of this interface. Its marshalling
-    /// attributes must match the base declaration exactly.
+    /// Initialize is redeclared only to hold the first vtable slot after the IUnknown methods of
+    /// this interface. Its marshalling attributes must match the base declaration exactly.
     /// </summary>
     [MethodImpl(MethodImplOptions.InternalCall)]
     void Initialize([In, MarshalAs(UnmanagedType.LPWStr)] string Name, [In] int ObjectID, [In, MarshalAs(UnmanagedType.IUnknown)] object pAccessManager, [In, MarshalAs(UnmanagedType.IUnknown)] object pScheduler, [In, MarshalAs(UnmanagedType.Interface)] ICheckpointer pCheckpointer, [In, MarshalAs(UnmanagedType.Interface)] IAutomationObjectCheckpoint pAutomationObjectCheckpoint, [In, MarshalAs(UnmanagedType.Interface)] IDeployCompleteNotification pDeployCompleteNotification, [In, MarshalAs(UnmanagedType.Interface)] ISecurityChecker pSecurityChecker, [In, MarshalAs(UnmanagedType.Interface)] IUserAuthenticator pUserAuthenticator, [In, MarshalAs(UnmanagedType.Interface)] IEventPublisher pEventPublisher, [In, MarshalAs(UnmanagedType.IUnknown)] object objectSyncMgr);

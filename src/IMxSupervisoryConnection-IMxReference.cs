@@ -245,7 +245,7 @@ namespace Interop.Lmx
     }
 
     /// <summary>
-    /// This version repeats all eight inherited accessors first, then adds HasQuality and
+    /// This version repeats all six inherited accessors first, then adds HasQuality and
     /// HasTimestamp as the last four slots.
     /// </summary>
     [ComImport, Guid("A7EABAE9-1F01-438D-8D2F-DA7BD9F3DE0F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

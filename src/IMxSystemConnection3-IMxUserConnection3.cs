@@ -5,8 +5,9 @@ namespace Interop.Lmx
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// IMxSystemConnection3 lists only its own methods, so the vtable slots of IMxSystemConnection2
-    /// members must come from that base declaration. New methods may only be appended at the end.
+    /// IMxSystemConnection3 declares the IMxSystemConnection2 members again first, in their order,
+    /// because the import takes no vtable slots from a base declaration. New methods may only be
+    /// appended at the end.
     /// </summary>
     [Guid("95EBDC41-C2F7-48AA-B0A0-B3577E165905"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IMxSystemConnection3 : IMxSystemConnection2

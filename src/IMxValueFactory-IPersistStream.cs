@@ -205,7 +205,7 @@ public interface INmx2 {
                         [System.Runtime.InteropServices.InAttribute()] ref byte pData);
 }
 /// <summary>
-/// Each interface in this file is IUnknown-based, so the runtime dispatches calls by vtable slot,
+/// INmx3 is IUnknown-based, as INmx is, so the runtime dispatches calls by vtable slot,
 /// not by name. INmx's members are declared again here, ahead of the new ones, because a COM
 /// interface in .NET does not inherit its base's slots. Reordering, removing or inserting any
 /// member shifts every later slot and sends calls to the wrong native method.

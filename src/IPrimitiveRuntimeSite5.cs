@@ -188,7 +188,7 @@ namespace Interop.Lmx {
         short GetIntegerArrayQ([System.Runtime.InteropServices.In()] short id);
         
         /// <summary>
-        /// This is the Float family, with the same shape as Boolean. float is a 4-bit-exact IEEE
+        /// This is the Float family, with the same shape as Boolean. float is a 4-byte IEEE
         /// single and is passed unchanged. NaN and infinities pass through untouched.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -644,7 +644,7 @@ namespace Interop.Lmx {
         _FILETIME GetBooleanT([System.Runtime.InteropServices.In()] short id);
         
         /// <summary>
-        /// This sets only the timestamp, leaving value and quality as they are on the call's side.
+        /// This sets only the timestamp, leaving value and quality as they are.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PutBooleanT([System.Runtime.InteropServices.In()] short id, [System.Runtime.InteropServices.In()] _FILETIME timeStamp);
